@@ -43,9 +43,9 @@ public class opening : MonoBehaviour {
 		print ("ukuran (" + lebar + ", " + tinggi + " )");
 	
 		 // Scale is the smaller of the width and height ratios, so the image fits the screen. For
-		 // example, at 1920x1080 the ratios are 1.5 and 1.35, giving 1728x972 at (96, 54).
+		 // example, at 1920x1080 both ratios are 1.5, giving 1920x1080 at (0, 0).
 		 float skala = lebar / 1280.0f;
-		 if(skala >  tinggi / 800.0f){skala = tinggi / 800.0f;}
+		 if(skala >  tinggi / 720.0f){skala = tinggi / 720.0f;}
 	
 		 Rect logo_position = new Rect (0,0,1,1);
 		 logo_position.width = 1280 * skala;

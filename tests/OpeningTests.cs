@@ -23,6 +23,6 @@ public class OpeningTests {
 
 	[TestMethod]
 	public void LogsSizeAndDrawsFittedCentred () {
-		Assert.AreEqual ("ukuran (1920, 1080 )\nbg_splash Rect { x = 96, y = 54, width = 1728, height = 972 }\n", Frames (Player.Load (1920, 1080), 1));
+		Assert.AreEqual ("ukuran (2560, 1080 )\nbg_splash Rect { x = 320, y = 0, width = 1920, height = 1080 }\n", Frames (Player.Load (2560, 1080), 1));
 	}
 }
