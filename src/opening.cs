@@ -53,9 +53,6 @@ public class opening : MonoBehaviour {
 		
 		 logo_position.x = (lebar - logo_position.width) / 2f;
 		 logo_position.y = (tinggi - logo_position.height) / 2f;
-		
-		 float kiri = logo_position.x;
-		 float atas = logo_position.y;
 	
 		 if(fase == "splash"){
 		 GUI.DrawTexture(logo_position, bg_splash, ScaleMode.StretchToFill, true, 10.0F);
